@@ -1,0 +1,12 @@
+using System;
+
+namespace JaltaZa {
+    internal static class Program {
+        [STAThread]
+        static void Main() {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            System.Windows.Forms.Application.Run(new JaltaZa());
+        }
+    }
+}
