@@ -21,15 +21,8 @@ namespace JaltaZa.Tests {
         [InlineData(7, 1000, 60, "200-220°C 4.0mm 0:10:00 0:00:22 ----- 1:10:00")]
         [InlineData(8, 110, 10, "200-220°C 1.0mm 0:03:37 0:00:06 ----- 0:16:00")]
         public void EachStandardGivesItsTimesAndBead(int fusionSpec, double ODinMM, double wallThicknessInMM, string expected) {
-            using (JaltaZa window = new JaltaZa()) {
-                window.comboMachine.SelectedIndex = 0;
-                window.comboDragPressureUnit.SelectedIndex = 1;
-                window.comboPipeSizeUnit.SelectedIndex = window.comboWallThicknessUnit.SelectedIndex = 1;
-                window.textPipeSize.Text = ODinMM.ToString();
-                window.textWallThickness.Text = wallThicknessInMM.ToString();
-                window.comboFusionSpec.SelectedIndex = fusionSpec;
-                Assert.Equal(expected, string.Join(" ", window.resultHeaterTemp.Text, window.resultBeadSize.Text, window.resultSoakTime.Text,
-                    window.resultOpenCloseTime.Text, window.resultFuseTime.Text, window.resultCoolTime.Text));
+            using (JaltaZa window = JaltaZaTests.Window(0, fusionSpec, ODinMM.ToString(), wallThicknessInMM.ToString(), 1, "", 1)) {
+                Assert.Equal(expected, JaltaZaTests.Times(window));
             }
         }
 

@@ -6,7 +6,7 @@ using Xunit;
 namespace JaltaZa.Tests {
     //The jobs, through the window as Program creates it
     public class JaltaZaTests {
-        private static JaltaZa Window(int machine, int fusionSpec, string pipeSize, string wallThickness, int lengthUnit, string dragPressure, int pressureUnit) {
+        internal static JaltaZa Window(int machine, int fusionSpec, string pipeSize, string wallThickness, int lengthUnit, string dragPressure, int pressureUnit) {
             JaltaZa window = new JaltaZa();
             window.comboMachine.SelectedIndex = machine;
             window.comboFusionSpec.SelectedIndex = fusionSpec;
@@ -19,7 +19,7 @@ namespace JaltaZa.Tests {
             return window;
         }
 
-        private static string Times(JaltaZa window) {
+        internal static string Times(JaltaZa window) {
             return string.Join(" ", window.resultHeaterTemp.Text, window.resultBeadSize.Text, window.resultSoakTime.Text,
                 window.resultOpenCloseTime.Text, window.resultFuseTime.Text, window.resultCoolTime.Text);
         }
