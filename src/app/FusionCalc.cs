@@ -207,7 +207,7 @@ namespace JaltaZa {
                 if (PressureUnitInx == 0) {
                     sRecBeadSize = "1/4\"";
                 } else {
-                    sRecBeadSize = "5.0mm";
+                    sRecBeadSize = "6.0mm";
                 }
             } else if (ODinMM > 324 && ODinMM <= 610) {
                 if (PressureUnitInx == 0) {
