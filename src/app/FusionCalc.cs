@@ -228,7 +228,7 @@ namespace JaltaZa {
                     sRecBeadSize = "14.0mm";
                 }
             }
-            this.RecBeadTime = sRecBeadSize;
+            this.RecBeadSize = sRecBeadSize;
             this.RecSoakTime = TimeInHmmSS((int)(wallThicknessInMM * 10.63));
 
             if (wallThicknessInMM < 5) {
@@ -293,7 +293,7 @@ namespace JaltaZa {
             MaxCoolIFPpsi = 90;
             MinCoolIFPpsi = 60;
 
-            RecBeadTime = BeadSizeInMM(wallThicknessInMM * 0.15 + 1, false);
+            RecBeadSize = BeadSizeInMM(wallThicknessInMM * 0.15 + 1, false);
             RecSoakTime = TimeInHmmSS((int)(wallThicknessInMM * 11.0));
 
             this.RecOpenCloseTime = TimeInHmmSS((int)(wallThicknessInMM * 0.1 + 8.49));
@@ -325,7 +325,7 @@ namespace JaltaZa {
             MaxCoolIFPpsi = 27.55;
             MinCoolIFPpsi = 21.75;
 
-            RecBeadTime = BeadSizeInMM(wallThicknessInMM * 0.1 + 0.5, true);
+            RecBeadSize = BeadSizeInMM(wallThicknessInMM * 0.1 + 0.5, true);
             this.RecSoakTime = TimeInHmmSS((int)(wallThicknessInMM * 11.0));
 
             RecOpenCloseTime = TimeInHmmSS((int)(wallThicknessInMM * 0.1 + 4.49));
@@ -364,7 +364,7 @@ namespace JaltaZa {
                 MinCoolIFPpsi = 21.75;
             }
 
-            RecBeadTime = BeadSizeInMM(wallThicknessInMM * 0.1 + 0.5, true);
+            RecBeadSize = BeadSizeInMM(wallThicknessInMM * 0.1 + 0.5, true);
             RecSoakTime = TimeInHmmSS((int)(wallThicknessInMM * 10.0 + 60.0));
 
             RecOpenCloseTime = TimeInHmmSS((int)(wallThicknessInMM * 0.1 + 4.49));
@@ -402,12 +402,12 @@ namespace JaltaZa {
             MinCoolIFPpsi = 0;
 
             if (this.ODinMM > 315) {
-                RecBeadTime = "4.0mm";
+                RecBeadSize = "4.0mm";
             } else if (this.ODinMM > 180) {
-                RecBeadTime = "3.0mm";
+                RecBeadSize = "3.0mm";
             } else {
 
-                RecBeadTime = "2.0mm";
+                RecBeadSize = "2.0mm";
             }
             this.RecSoakTime = TimeInHmmSS((int)(Math.Sqrt(ODinMM) * 10.0));
             this.RecOpenCloseTime = (ODinMM <= 315.0) ? TimeInHmmSS(4) : TimeInHmmSS(8);
@@ -438,9 +438,9 @@ namespace JaltaZa {
             MaxCoolIFPpsi = 0;
             MinCoolIFPpsi = 0;
             if (this.ODinMM > 250) {
-                RecBeadTime = "3.0mm";
+                RecBeadSize = "3.0mm";
             } else {
-                RecBeadTime = "2.0mm";
+                RecBeadSize = "2.0mm";
             }
 
             if (ODinMM <= 280) {
@@ -496,13 +496,13 @@ namespace JaltaZa {
                 MinCoolIFPpsi = 3.141666666666667;
             }
             if (ODinMM >= 280) {
-                RecBeadTime = "3.0mm";
+                RecBeadSize = "3.0mm";
             } else {
-                RecBeadTime = "2.0mm";
+                RecBeadSize = "2.0mm";
             }
 
             if (ODinMM == 280 && this.wallThicknessInMM < 15) {
-                RecBeadTime = "2.0mm";
+                RecBeadSize = "2.0mm";
             }
 
             int iSoakTime1 = ((int)((wallThicknessInMM * 10 + 60 + 2.5) / 5.0)) * 5;
@@ -559,49 +559,49 @@ namespace JaltaZa {
             MinCoolIFPpsi = 20.3;
 
             if (this.wallThicknessInMM <= 4.5) {
-                this.RecBeadTime = "0.5mm";
+                this.RecBeadSize = "0.5mm";
                 this.RecSoakTime = TimeInHmmSS(45);
                 RecOpenCloseTime = TimeInHmmSS(5);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(360);
             } else if (this.wallThicknessInMM > 4.5 && this.wallThicknessInMM <= 7.0) {
-                this.RecBeadTime = "1.0mm";
+                this.RecBeadSize = "1.0mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 4.5) * 25.0 / 2.5) + 45);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 4.5) * 1.0 / 2.5) + 5);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 4.5) * 4.0 / 2.5) + 6) * 60);
             } else if (this.wallThicknessInMM > 7.0 && this.wallThicknessInMM <= 12.0) {
-                this.RecBeadTime = "1.5mm";
+                this.RecBeadSize = "1.5mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 7.0) * 50 / 5.0) + 70);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 7.0) * 2.0 / 5.0) + 5);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 7.0) * 6.0 / 5.0) + 10) * 60);
             } else if (this.wallThicknessInMM > 12.0 && this.wallThicknessInMM <= 19.0) {
-                this.RecBeadTime = "2.0mm";
+                this.RecBeadSize = "2.0mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 12.0) * 70 / 7.0) + 120);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 12.0) * 2.0 / 7.0) + 8);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 12.0) * 8.0 / 7.0) + 16) * 60);
             } else if (this.wallThicknessInMM > 19.0 && this.wallThicknessInMM <= 26.0) {
-                this.RecBeadTime = "2.5mm";
+                this.RecBeadSize = "2.5mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 19.0) * 70 / 7.0) + 190);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 19.0) * 2.0 / 7.0) + 10);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 19.0) * 8.0 / 7.0) + 24) * 60);
             } else if (this.wallThicknessInMM > 26.0 && this.wallThicknessInMM <= 37.0) {
-                this.RecBeadTime = "3.0mm";
+                this.RecBeadSize = "3.0mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 26.0) * 110 / 11.0) + 260);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 26.0) * 4.0 / 11.0) + 12);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 26.0) * 13.0 / 11.0) + 32) * 60);
             } else if (this.wallThicknessInMM > 37.0 && this.wallThicknessInMM <= 50.0) {
-                this.RecBeadTime = "3.5mm";
+                this.RecBeadSize = "3.5mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 37.0) * 130 / 13.0) + 370);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 37.0) * 4.0 / 13.0) + 16);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 37.0) * 15.0 / 13.0) + 45) * 60);
             } else if (this.wallThicknessInMM > 50.0 && this.wallThicknessInMM <= 70.0) {
-                this.RecBeadTime = "4.0mm";
+                this.RecBeadSize = "4.0mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 50.0) * 200 / 20.0) + 500);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 50.0) * 5.0 / 20.0) + 20);
                 this.RecFuseTime = "-----";
@@ -633,43 +633,43 @@ namespace JaltaZa {
             MinCoolIFPpsi = 13.05;
 
             if (this.wallThicknessInMM <= 4.5) {
-                this.RecBeadTime = "0.5mm";
+                this.RecBeadSize = "0.5mm";
                 this.RecSoakTime = TimeInHmmSS(135);
                 this.RecOpenCloseTime = TimeInHmmSS(5);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(360);
             } else if (this.wallThicknessInMM > 4.5 && this.wallThicknessInMM <= 7.0) {
-                this.RecBeadTime = "0.5mm";
+                this.RecBeadSize = "0.5mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 4.5) * 40 / 2.5) + 135);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 4.5) * 1.0 / 2.5) + 5);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 4.5) * 6.0 / 2.5) + 6) * 60);
             } else if (this.wallThicknessInMM > 7.0 && this.wallThicknessInMM <= 12.0) {
-                this.RecBeadTime = "1.0mm";
+                this.RecBeadSize = "1.0mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 7.0) * 70 / 5.0) + 175);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 7.0) * 1.0 / 5.0) + 6);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 7.0) * 8.0 / 5.0) + 12) * 60);
             } else if (this.wallThicknessInMM > 12.0 && this.wallThicknessInMM <= 19.0) {
-                this.RecBeadTime = "1.0mm";
+                this.RecBeadSize = "1.0mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 12.0) * 85 / 7.0) + 245);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 12.0) * 2.0 / 7.0) + 7);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 12.0) * 10.0 / 7.0) + 20) * 60);
             } else if (this.wallThicknessInMM > 19.0 && this.wallThicknessInMM <= 26.0) {
-                this.RecBeadTime = "1.5mm";
+                this.RecBeadSize = "1.5mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 19.0) * 70 / 7.0) + 330);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 19.0) * 2.0 / 7.0) + 9);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 19.0) * 10.0 / 7.0) + 30) * 60);
             } else if (this.wallThicknessInMM > 26.0 && this.wallThicknessInMM <= 37.0) {
-                this.RecBeadTime = "2.0mm";
+                this.RecBeadSize = "2.0mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 26.0) * 85 / 11.0) + 400);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 26.0) * 3.0 / 11.0) + 11);
                 this.RecFuseTime = "-----";
                 this.RecCoolTime = TimeInHmmSS(((int)((this.wallThicknessInMM - 26.0) * 15.0 / 11.0) + 40) * 60);
             } else if (this.wallThicknessInMM > 37.0 && this.wallThicknessInMM <= 50.0) {
-                this.RecBeadTime = "2.5mm";
+                this.RecBeadSize = "2.5mm";
                 this.RecSoakTime = TimeInHmmSS((int)((this.wallThicknessInMM - 37.0) * 75 / 13.0) + 485);
                 this.RecOpenCloseTime = TimeInHmmSS((int)((this.wallThicknessInMM - 37.0) * 3.0 / 13.0) + 14);
                 this.RecFuseTime = "-----";
@@ -677,13 +677,13 @@ namespace JaltaZa {
             }
         }
         public void GetOtherParameters() {
-            this.RecBeadTime = "";
+            this.RecBeadSize = "";
             this.RecSoakTime = "";
             this.RecOpenCloseTime = "";
             this.RecFuseTime = "";
             this.RecCoolTime = "";
         }
-        public string RecBeadTime = "";
+        public string RecBeadSize = "";
         public string RecSoakTime = "";
         public string RecOpenCloseTime = "";
         public string RecFuseTime = "";

@@ -114,7 +114,7 @@ namespace JaltaZa {
             }
 
             resultHeaterTemp.Text = fusionCalc.HeaterTempRange;
-            resultBeadSize.Text = fusionCalc.RecBeadTime;
+            resultBeadSize.Text = fusionCalc.RecBeadSize;
             resultSoakTime.Text = fusionCalc.RecSoakTime;
             resultOpenCloseTime.Text = fusionCalc.RecOpenCloseTime;
             resultFuseTime.Text = fusionCalc.RecFuseTime;
