@@ -246,8 +246,7 @@ namespace JaltaZa {
                 RecOpenCloseTime = TimeInHmmSS(25);
             }
 
-            string dFuntionTime = TimeInHmmSS((int)(wallThicknessInMM * 25.98));
-            this.RecFuseTime = dFuntionTime;
+            this.RecFuseTime = TimeInHmmSS((int)(wallThicknessInMM * 25.98));
             this.RecCoolTime = "-----";
         }
 
