@@ -370,10 +370,10 @@ namespace JaltaZa {
             RecFuseTime = TimeInHmmSS(10);
 
             double dSoakTime = wallThicknessInMM * 10 + ((ODinMM > 500) ? 120 : 60);
-            double dBead = (dSoakTime * 1.75 + 210.0) / 60.0;
+            double dCoolTime = (dSoakTime * 1.75 + 210.0) / 60.0;
 
-            dBead += 5;
-            int iCoolTime = ((int)(dBead) / 5) * 5;
+            dCoolTime += 5;
+            int iCoolTime = ((int)(dCoolTime) / 5) * 5;
             this.RecCoolTime = TimeInHmmSS(iCoolTime * 60);
         }
 
