@@ -504,8 +504,7 @@ namespace JaltaZa {
                 RecBeadSize = "2.0mm";
             }
 
-            int iSoakTime1 = ((int)((wallThicknessInMM * 10 + 60 + 2.5) / 5.0)) * 5;
-            this.RecSoakTime = TimeInHmmSS(iSoakTime1);
+            this.RecSoakTime = TimeInHmmSS(((int)((wallThicknessInMM * 10 + 60 + 2.5) / 5.0)) * 5);
 
             RecOpenCloseTime = TimeInHmmSS(10);
 
